@@ -64,6 +64,45 @@ namespace ZALLEBEX {
     [global::Google.Protobuf.Reflection.OriginalName("DETECTOR_VOLTAGE_ABSOLUTE")] DetectorVoltageAbsolute = 1,
   }
 
+  public enum HVPS_TYPE {
+    [global::Google.Protobuf.Reflection.OriginalName("HVPS_TYPE_ONE")] One = 0,
+    [global::Google.Protobuf.Reflection.OriginalName("HVPS_TYPE_TWO")] Two = 1,
+  }
+
+  public enum MCP_TYPE {
+    [global::Google.Protobuf.Reflection.OriginalName("MCP_TYPE_9030")] _9030 = 0,
+    [global::Google.Protobuf.Reflection.OriginalName("MCP_TYPE_9050")] _9050 = 1,
+  }
+
+  public enum NOISE_EXCLUSION_MODE {
+    [global::Google.Protobuf.Reflection.OriginalName("HIGH")] High = 0,
+    [global::Google.Protobuf.Reflection.OriginalName("LOW")] Low = 1,
+    [global::Google.Protobuf.Reflection.OriginalName("MANUAL")] Manual = 2,
+  }
+
+  public enum PCB_TYPE {
+    [global::Google.Protobuf.Reflection.OriginalName("PCB_TYPE_FOURTYTWO")] Fourtytwo = 0,
+    [global::Google.Protobuf.Reflection.OriginalName("PCB_TYPE_FOURTYTHREE")] Fourtythree = 1,
+  }
+
+  public enum Polarity {
+    [global::Google.Protobuf.Reflection.OriginalName("POLARITY_POSITIVE")] Positive = 0,
+    [global::Google.Protobuf.Reflection.OriginalName("POLARITY_NEGATIVE")] Negative = 1,
+  }
+
+  public enum Q1_RESOLUTION {
+    [global::Google.Protobuf.Reflection.OriginalName("NO_RESOLUTION")] NoResolution = 0,
+    [global::Google.Protobuf.Reflection.OriginalName("UNIT_RESOLUTION")] UnitResolution = 1,
+    [global::Google.Protobuf.Reflection.OriginalName("CUSTOM_RESOLUTION")] CustomResolution = 2,
+    [global::Google.Protobuf.Reflection.OriginalName("LOW_RESOLUTION")] LowResolution = 3,
+    [global::Google.Protobuf.Reflection.OriginalName("MANUAL_RESOLUTION")] ManualResolution = 4,
+  }
+
+  public enum SEARCH_ORDER {
+    [global::Google.Protobuf.Reflection.OriginalName("LIST")] List = 0,
+    [global::Google.Protobuf.Reflection.OriginalName("INTENSITY")] Intensity = 1,
+  }
+
   #endregion
 
 }
