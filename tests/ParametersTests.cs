@@ -46,5 +46,53 @@ namespace ZALLEBEX.Tests {
       Assert.Equal(EventParam.DLVoltageOptionOneofCase.DLVoltage, read.EventArray.EventArray_[0].DLVoltageOptionCase);
       Assert.Same(ZALLEBEXParametersReflection.Descriptor, ZALLEBEXParameters.Descriptor.File);
     }
+    [Fact]
+    public void JsonUsesThePeersEnumNamesAndRefusesOthers() {
+      var sent = Sample();
+      var json = JsonFormatter.Default.Format(sent);
+      Assert.Contains("\"ANALOGOUT_FILTER_AVARAGE_MEDIAN\"", json);
+      Assert.Contains("\"DETECTOR_VOLTAGE_ABSOLUTE\"", json);
+      Assert.Contains("\"ATYPE_MRM\"", json);
+      Assert.Equal(sent, JsonParser.Default.Parse<ZALLEBEXParameters>(json));
+      Assert.Throws<InvalidProtocolBufferException>(() =>
+          JsonParser.Default.Parse<ZALLEBEXParameters>("{\"instParam\": {\"analogoutFilter\": \"ANALOGOUT_FILTER_AVERAGE_MEDIAN\"}}"));
+    }
+
+    [Fact]
+    public void UnsetFieldsReadAsZeroAndAreNotSent() {
+      var empty = new EventParam { AcqMode = ACQ_MODE_ZALLEBEX.AtypeNone, PolarityPositive = false };
+      Assert.Empty(empty.ToByteArray());
+      var read = EventParam.Parser.ParseFrom(new byte[0]);
+      Assert.Equal(ACQ_MODE_ZALLEBEX.AtypeNone, read.AcqMode);
+      Assert.Equal(EventParam.NoiseExclusionOneofCase.None, read.NoiseExclusionCase);
+      Assert.Equal(ADDUCT_ION.HPlus, DDAConfig.Parser.ParseFrom(new byte[0]).AdductIonAssumption);
+      var inst = InstParam.Parser.ParseFrom(new byte[0]);
+      Assert.Equal(DETECTOR_VOLTAGE_MODE.DetectorVoltageRelative, inst.DetectorVoltageMode);
+      Assert.Equal(ANALOGOUT_INT_LEVEL.One, inst.AnalogoutIntLevel);
+    }
+
+    [Fact]
+    public void OneofMemberSetToZeroIsSentWithItsCase() {
+      var read = EventParam.Parser.ParseFrom(new EventParam { DLVoltage = 0 }.ToByteArray());
+      Assert.Equal(EventParam.DLVoltageOptionOneofCase.DLVoltage, read.DLVoltageOptionCase);
+      Assert.Equal(EventParam.QarrayVoltageOptionOneofCase.None, read.QarrayVoltageOptionCase);
+    }
+
+    [Fact]
+    public void SettingOneNoiseExclusionMemberClearsTheOther() {
+      var e = new EventParam { NoiseExclusionMode = NOISE_EXCLUSION_MODE.Low };
+      e.NoiseThresholdManual = 250;
+      var read = EventParam.Parser.ParseFrom(e.ToByteArray());
+      Assert.Equal(EventParam.NoiseExclusionOneofCase.NoiseThresholdManual, read.NoiseExclusionCase);
+      Assert.Equal(NOISE_EXCLUSION_MODE.High, read.NoiseExclusionMode);
+      Assert.Equal(250u, read.NoiseThresholdManual);
+    }
+
+    [Fact]
+    public void TruncatedBytesAreRefused() {
+      var bytes = Sample().ToByteArray();
+      Assert.Throws<InvalidProtocolBufferException>(() =>
+          ZALLEBEXParameters.Parser.ParseFrom(bytes, 0, bytes.Length - 1));
+    }
   }
 }
