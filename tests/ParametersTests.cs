@@ -46,6 +46,7 @@ namespace ZALLEBEX.Tests {
       Assert.Equal(EventParam.DLVoltageOptionOneofCase.DLVoltage, read.EventArray.EventArray_[0].DLVoltageOptionCase);
       Assert.Same(ZALLEBEXParametersReflection.Descriptor, ZALLEBEXParameters.Descriptor.File);
     }
+
     [Fact]
     public void JsonUsesThePeersEnumNamesAndRefusesOthers() {
       var sent = Sample();
