@@ -21,7 +21,7 @@ namespace ZALLEBEX.Tests {
         AnalogoutCh2 = new EventParam.Types.AnalogOutput { Kind = ANALOGOUT_KIND.Xic, XicMz = { 524300, 195100 } },
       };
       parent.DDAChildrenKeyID.Add(new uint[] { 2, 3 });
-      var p = new ZALLEBEXParameters {
+      return new ZALLEBEXParameters {
         Version = 3, DeviceID = 7, MaxMz = 2000000,
         InstParam = new InstParam {
           UseCIDGas = true, AnalogoutFilter = ANALOGOUT_FILTER.AvarageMedian,
@@ -34,7 +34,6 @@ namespace ZALLEBEX.Tests {
         SegmentArray = new SegmentArray { SegmentArray_ = { new SegmentParam { StartTime = 10, KeyIDArray = { 1 } } } },
         EventArray = new EventArray { EventArray_ = { parent, new EventParam { KeyID = 2, AcqMode = ACQ_MODE_ZALLEBEX.AtypeMrm, DDAParentKeyID = 1 } } },
       };
-      return p;
     }
 
     [Fact]
