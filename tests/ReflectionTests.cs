@@ -18,7 +18,7 @@ namespace ZALLEBEX.Tests {
 
       var eventDescriptor = ZALLEBEXParametersReflection.Descriptor.MessageTypes.Single(m => m.ClrType == typeof(EventParam));
       var precursor = eventDescriptor.FindFieldByName("precursor_mz");
-      Assert.Same(precursor, eventDescriptor.FindFieldByNumber(60));
+      Assert.Same(precursor, eventDescriptor.FindFieldByNumber(EventParam.PrecursorMzFieldNumber));
       var e = new EventParam();
       precursor.Accessor.SetValue(e, 524300L);
       Assert.Equal(524300L, e.PrecursorMz);
